@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// This component has no fields or methods, so attaching it adds no behaviour.
+/// </summary>
+[Serializable]
+public class J_EasyButtonTemplate : MonoBehaviour
+{
+	public J_EasyButtonTemplate()
+	{
+	}
+}
