@@ -4,6 +4,12 @@ using UnityEngine;
 [Serializable]
 public partial class SimpleBullet : MonoBehaviour
 {
+	public float speed;
+	public float lifeTime;
+	public float dist;
+	private Transform tr;
+	private float spawnTime;
+
 	public SimpleBullet()
 	{
 		speed = 10;
