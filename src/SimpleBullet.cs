@@ -19,20 +19,20 @@ public partial class SimpleBullet : MonoBehaviour
 		dist = 10000;
 	}
 
-	public new virtual void OnEnable()
+	public virtual void OnEnable()
 	{
 		tr = transform;
 		spawnTime = Time.time;
 	}
 
-	public new virtual void Update()
+	public virtual void Update()
 	{
 		tr.position = tr.position + tr.forward*speed*Time.deltaTime;
 		dist -= speed*Time.deltaTime;
 		if (Time.time > spawnTime + lifeTime || dist < 0) Destroy(gameObject);
 	}
 
-	public new virtual void OnTriggerEnter(Collider other)
+	public virtual void OnTriggerEnter(Collider other)
 	{
 		Destroy(gameObject);
 	}

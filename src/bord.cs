@@ -11,7 +11,7 @@ public partial class bord : MonoBehaviour
 	{
 	}
 
-	public new virtual void Start()
+	public virtual void Start()
 	{
 		cam = GameObject.FindGameObjectWithTag("MainCamera").GetComponent<Camera>();
 		// Type 1 goes bottom-left, type 2 bottom-right, 8 units ahead; any other type keeps its
